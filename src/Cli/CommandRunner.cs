@@ -1,7 +1,36 @@
+using System.IO;
+
 namespace App.Cli
 {
     internal partial class CommandRunner
     {
+        /// <summary>
+        /// Reads the input a line at a time, each line one entry, maps every char of the entry
+        /// with the ROT13 mapper and writes the mapped entry as one line when it contains the
+        /// search pattern. The pattern is the first argument, or the empty string, which matches
+        /// every entry, when there is none.
+        /// </summary>
+        internal void Run(string[] args, TextReader input, TextWriter output)
+        {
+            Rot13Mapper mapper = new Rot13Mapper();
+            EntryFilter filter = new EntryFilter();
+            filter.SearchPattern = args.Length > 0 ? args[0] : string.Empty;
+            string line;
+            while ((line = input.ReadLine()) != null)
+            {
+                char[] chars = line.ToCharArray();
+                for (int i = 0; i < chars.Length; i++)
+                {
+                    chars[i] = mapper.RotateChar01(chars[i]);
+                }
+                string entry = new string(chars);
+                if (filter.Matches(entry))
+                {
+                    output.WriteLine(entry);
+                }
+            }
+        }
+
         private sealed partial class Rot13Mapper
         {
             /// <summary>
